@@ -444,7 +444,7 @@ namespace RalveLin
             // 
             this.pb_radio_logo.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.pb_radio_logo.BackColor = System.Drawing.Color.White;
-            this.pb_radio_logo.Image = global::RalveLin.Properties.Resources.SJSF_Logo_PNG;
+            this.pb_radio_logo.Image = global::RalveLin.Properties.Resources.ALREREN_Logo_PNG;
             this.pb_radio_logo.Location = new System.Drawing.Point(35, 3);
             this.pb_radio_logo.Name = "pb_radio_logo";
             this.pb_radio_logo.Size = new System.Drawing.Size(550, 250);
