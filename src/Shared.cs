@@ -12,7 +12,9 @@ namespace RalveLin
 {
     public class Shared
     {
-        public const String XmlUrl = "https://updates.example/chectupdate.xml?dl=1"; 
+        // The update address is a setting, so a run can point it at another server in the
+        // program's .config file.
+        public static String XmlUrl => Settings.Default.XmlUrl;
 
         public static Version GetProductVersion()
         {
