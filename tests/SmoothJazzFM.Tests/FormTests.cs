@@ -43,42 +43,33 @@ namespace RalveLin.Tests
 
                 stop();
                 Assert.Equal(WMPPlayState.wmppsStopped, app.Player.playState);
-                AssertStopped(app);
+                AssertSwitched(app, false);
 
                 // A second stop must not reach the player again.
                 app.Player.URL = "";
                 stop();
                 Assert.Equal(WMPPlayState.wmppsUndefined, app.Player.playState);
-                AssertStopped(app);
+                AssertSwitched(app, false);
 
                 play();
                 Assert.Equal(FormDriver.StreamUrl, app.Player.URL);
-                AssertPlaying(app);
+                AssertSwitched(app, true);
 
                 // A second play must not hand the address over again.
                 app.Player.URL = "";
                 play();
                 Assert.Equal("", app.Player.URL);
-                AssertPlaying(app);
+                AssertSwitched(app, true);
             }
         }
 
-        private static void AssertStopped(FormDriver app)
+        private static void AssertSwitched(FormDriver app, bool playing)
         {
-            app.AssertShows(Resources.Start_48px_2, "pb_play");
-            app.AssertShows(Resources.Shutdown_48px_1, "pb_stop");
-            Assert.True(app.Get<ToolStripMenuItem>("playToolStripMenuItem").Available);
-            Assert.False(app.Get<ToolStripMenuItem>("pauseToolStripMenuItem").Available);
-            Assert.Equal("Stopped", app.Get<Label>("lbl_connecting").Text);
-        }
-
-        private static void AssertPlaying(FormDriver app)
-        {
-            app.AssertShows(Resources.Pause_Squared_48px, "pb_play");
-            app.AssertShows(Resources.Shutdown_48px_2, "pb_stop");
-            Assert.False(app.Get<ToolStripMenuItem>("playToolStripMenuItem").Available);
-            Assert.True(app.Get<ToolStripMenuItem>("pauseToolStripMenuItem").Available);
-            Assert.Equal("Connecting...", app.Get<Label>("lbl_connecting").Text);
+            app.AssertShows(playing ? Resources.Pause_Squared_48px : Resources.Start_48px_2, "pb_play");
+            app.AssertShows(playing ? Resources.Shutdown_48px_2 : Resources.Shutdown_48px_1, "pb_stop");
+            Assert.Equal(!playing, app.Get<ToolStripMenuItem>("playToolStripMenuItem").Available);
+            Assert.Equal(playing, app.Get<ToolStripMenuItem>("pauseToolStripMenuItem").Available);
+            Assert.Equal(playing ? "Connecting..." : "Stopped", app.Get<Label>("lbl_connecting").Text);
         }
 
         [Fact]
