@@ -95,9 +95,7 @@ namespace RalveLin
             webBrowserSchedule.Navigate(URL_Schedule);
             lbl_connecting.Visible = true;
             webBrowserSocialFeeds.Navigate(URL_Facebook);
-            playerStatusTimer.Tick += new EventHandler(playerStatusTimer_Tick);
             playerStatusTimer.Start();
-            dateTimeTimer.Tick += new EventHandler(dateTimeTimer_Tick);
             dateTimeTimer.Start();
             // All four panels sit at the same spot, so only one may be visible at a time. The home
             // panel stays visible as the start page.
@@ -218,7 +216,6 @@ namespace RalveLin
             if (_flag == 0)
             {
                 axWindowsMediaPlayer1.URL = URL_Stream;
-                playerStatusTimer.Tick += new EventHandler(playerStatusTimer_Tick);
                 playerStatusTimer.Start();
                 _flag = 1;
             }
@@ -420,7 +417,6 @@ namespace RalveLin
             if (_flag == 0)
             {
                 axWindowsMediaPlayer1.URL = URL_Stream;
-                playerStatusTimer.Tick += new EventHandler(playerStatusTimer_Tick);
                 playerStatusTimer.Start();
                 _flag = 1;
             }

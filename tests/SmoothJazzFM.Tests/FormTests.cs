@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RalveLin.Properties;
 using WMPLib;
@@ -60,6 +62,10 @@ namespace RalveLin.Tests
                 play();
                 Assert.Equal("", app.Player.URL);
                 AssertSwitched(app, true);
+
+                // Play starts the status timer again but must not give it a second handler.
+                var tick = typeof(Timer).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Single(f => f.FieldType == typeof(EventHandler));
+                Assert.Single(((EventHandler)tick.GetValue(app.Get<Timer>("playerStatusTimer"))).GetInvocationList());
             }
         }
 
