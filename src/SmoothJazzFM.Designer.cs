@@ -313,7 +313,7 @@ namespace RalveLin
             this.pb_panel_schedule.TabIndex = 12;
             this.pb_panel_schedule.TabStop = false;
             this.toolTip1.SetToolTip(this.pb_panel_schedule, "Schedules");
-            this.pb_panel_schedule.Click += new System.EventHandler(this.pictureBox10_Click);
+            this.pb_panel_schedule.Click += new System.EventHandler(this.pb_panel_schedule_Click);
             // 
             // pb_panel_feeds
             // 

@@ -244,7 +244,7 @@ namespace RalveLin
             panel_social_feeds.Visible = true;
         }
 
-        private void pictureBox10_Click(object sender, EventArgs e)
+        private void pb_panel_schedule_Click(object sender, EventArgs e)
         {
             pb_panel_feeds.Image = global::RalveLin.Properties.Resources.RSS_48px_1;
             pb_panel_about.Image = global::RalveLin.Properties.Resources.Info_48px_1;
