@@ -70,7 +70,7 @@ namespace RalveLin
         private System.Windows.Forms.Button btn_version;
         private System.Windows.Forms.Button btn_chk4update;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem playToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pauseToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
@@ -402,7 +402,7 @@ namespace RalveLin
 
         }
 
-        private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The second button, Cancel, is the default, so pressing Enter on the prompt does not
             // quit the app.
