@@ -72,7 +72,7 @@ namespace RalveLin
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem playToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem pauseToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem stopToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.Label lblDate;
@@ -204,7 +204,7 @@ namespace RalveLin
             pb_play.Image = global::RalveLin.Properties.Resources.Start_48px_2;
             pb_stop.Image = global::RalveLin.Properties.Resources.Shutdown_48px_1;
             playToolStripMenuItem.Visible = true;
-            pauseToolStripMenuItem.Visible = false;
+            stopToolStripMenuItem.Visible = false;
             lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_stopped;
         }
 
@@ -223,7 +223,7 @@ namespace RalveLin
             pb_stop.Image = global::RalveLin.Properties.Resources.Shutdown_48px_2;
             pb_play.Image = global::RalveLin.Properties.Resources.Pause_Squared_48px;
             playToolStripMenuItem.Visible = false;
-            pauseToolStripMenuItem.Visible = true;
+            stopToolStripMenuItem.Visible = true;
             lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_connecting;
         }
 
@@ -422,14 +422,14 @@ namespace RalveLin
             }
 
             playToolStripMenuItem.Visible = false;
-            pauseToolStripMenuItem.Visible = true;
+            stopToolStripMenuItem.Visible = true;
 
             pb_stop.Image = global::RalveLin.Properties.Resources.Shutdown_48px_2;
             pb_play.Image = global::RalveLin.Properties.Resources.Pause_Squared_48px;
             lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_connecting;
         }
 
-        private void pauseToolStripMenuItem_Click(object sender, EventArgs e)
+        private void stopToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_flag == 1)
             {
@@ -439,7 +439,7 @@ namespace RalveLin
 
 
             playToolStripMenuItem.Visible = true;
-            pauseToolStripMenuItem.Visible = false;
+            stopToolStripMenuItem.Visible = false;
 
             pb_play.Image = global::RalveLin.Properties.Resources.Start_48px_2;
             pb_stop.Image = global::RalveLin.Properties.Resources.Shutdown_48px_1;

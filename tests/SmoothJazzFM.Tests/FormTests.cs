@@ -40,7 +40,7 @@ namespace RalveLin.Tests
         {
             using (var app = new FormDriver())
             {
-                Action stop = fromTray ? (Action)app.Get<ToolStripMenuItem>("pauseToolStripMenuItem").PerformClick : () => app.Click("pb_stop");
+                Action stop = fromTray ? (Action)app.Get<ToolStripMenuItem>("stopToolStripMenuItem").PerformClick : () => app.Click("pb_stop");
                 Action play = fromTray ? (Action)app.Get<ToolStripMenuItem>("playToolStripMenuItem").PerformClick : () => app.Click("pb_play");
 
                 stop();
@@ -74,7 +74,7 @@ namespace RalveLin.Tests
             app.AssertShows(playing ? Resources.Pause_Squared_48px : Resources.Start_48px_2, "pb_play");
             app.AssertShows(playing ? Resources.Shutdown_48px_2 : Resources.Shutdown_48px_1, "pb_stop");
             Assert.Equal(!playing, app.Get<ToolStripMenuItem>("playToolStripMenuItem").Available);
-            Assert.Equal(playing, app.Get<ToolStripMenuItem>("pauseToolStripMenuItem").Available);
+            Assert.Equal(playing, app.Get<ToolStripMenuItem>("stopToolStripMenuItem").Available);
             Assert.Equal(playing ? "Connecting..." : "Stopped", app.Get<Label>("lbl_connecting").Text);
         }
 
