@@ -73,7 +73,7 @@ namespace RalveLin
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem playToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem stopToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem restoreToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.Timer dateTimeTimer;
@@ -450,7 +450,7 @@ namespace RalveLin
         /// The window comes back into the taskbar and to Normal size. The Resize handler then hides
         /// the tray icon.
         /// </summary>
-        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        private void restoreToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Show();
             this.ShowInTaskbar = true;

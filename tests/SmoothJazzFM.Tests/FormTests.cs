@@ -188,7 +188,7 @@ namespace RalveLin.Tests
                 Assert.True(tray.Visible);
                 Assert.Equal(Resources.txt_maximize, tray.BalloonTipText);
 
-                app.Get<ToolStripMenuItem>("openToolStripMenuItem").PerformClick();
+                app.Get<ToolStripMenuItem>("restoreToolStripMenuItem").PerformClick();
                 FormDriver.PumpUntil(restored);
                 Assert.True(restored());
 
