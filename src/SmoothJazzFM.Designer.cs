@@ -69,7 +69,7 @@ namespace RalveLin
             this.pb_gplus_feeds = new System.Windows.Forms.PictureBox();
             this.pb_twitter_feeds = new System.Windows.Forms.PictureBox();
             this.pb_facebook_feeds = new System.Windows.Forms.PictureBox();
-            this.label8 = new System.Windows.Forms.Label();
+            this.lbl_feeds_line = new System.Windows.Forms.Label();
             this.webBrowserSocialFeeds = new System.Windows.Forms.WebBrowser();
             this.panel_schedule = new System.Windows.Forms.Panel();
             this.webBrowserSchedule = new System.Windows.Forms.WebBrowser();
@@ -460,7 +460,7 @@ namespace RalveLin
             this.panel_social_feeds.Controls.Add(this.pb_gplus_feeds);
             this.panel_social_feeds.Controls.Add(this.pb_twitter_feeds);
             this.panel_social_feeds.Controls.Add(this.pb_facebook_feeds);
-            this.panel_social_feeds.Controls.Add(this.label8);
+            this.panel_social_feeds.Controls.Add(this.lbl_feeds_line);
             this.panel_social_feeds.Controls.Add(this.webBrowserSocialFeeds);
             this.panel_social_feeds.Location = new System.Drawing.Point(92, 51);
             this.panel_social_feeds.Name = "panel_social_feeds";
@@ -507,18 +507,18 @@ namespace RalveLin
             this.pb_facebook_feeds.TabStop = false;
             this.pb_facebook_feeds.Click += new System.EventHandler(this.pb_facebook_feeds_Click);
             // 
-            // label8
+            // lbl_feeds_line
             // 
-            this.label8.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.lbl_feeds_line.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.label8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
-            this.label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 18.25F);
-            this.label8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
-            this.label8.Location = new System.Drawing.Point(1, 12);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(616, 44);
-            this.label8.TabIndex = 4;
-            this.label8.Text = "____________________";
+            this.lbl_feeds_line.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
+            this.lbl_feeds_line.Font = new System.Drawing.Font("Microsoft Sans Serif", 18.25F);
+            this.lbl_feeds_line.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
+            this.lbl_feeds_line.Location = new System.Drawing.Point(1, 12);
+            this.lbl_feeds_line.Name = "lbl_feeds_line";
+            this.lbl_feeds_line.Size = new System.Drawing.Size(616, 44);
+            this.lbl_feeds_line.TabIndex = 4;
+            this.lbl_feeds_line.Text = "____________________";
             // 
             // webBrowserSocialFeeds
             // 

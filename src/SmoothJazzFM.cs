@@ -61,7 +61,7 @@ namespace RalveLin
         private System.Windows.Forms.PictureBox pb_gplus_feeds;
         private System.Windows.Forms.PictureBox pb_twitter_feeds;
         private WebBrowser webBrowserSocialFeeds;
-        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label lbl_feeds_line;
         private System.Windows.Forms.Label lbl_about_details;
         private System.Windows.Forms.PictureBox pb_panel_home;
         private System.Windows.Forms.TrackBar trackBar1;
