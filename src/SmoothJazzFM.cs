@@ -31,7 +31,7 @@ namespace RalveLin
         /// been stopped. The field starts at 1 because the constructor assigns the stream URL. Play
         /// and stop test it so each player call happens once per switch.
         /// </summary>
-        private int _flag = 1;
+        private int _streamLoaded = 1;
         private System.Windows.Forms.PictureBox pb_close;
         private System.Windows.Forms.PictureBox pb_minimize;
         private System.Windows.Forms.NotifyIcon notifyIcon1;
@@ -89,8 +89,8 @@ namespace RalveLin
         public SmoothJazzFm()
         {
             InitializeComponent();
-            // Assigning the URL makes the player load the stream. This is why _flag starts at 1
-            // and why the play icon starts out showing pause.
+            // Assigning the URL makes the player load the stream. This is why _streamLoaded starts at
+            // 1 and why the play icon starts out showing pause.
             axWindowsMediaPlayer1.URL = URL_Stream;
             webBrowserSchedule.Navigate(URL_Schedule);
             lbl_connecting.Visible = true;
@@ -195,10 +195,10 @@ namespace RalveLin
         {
             // The player is stopped only on the first press after playing. The icon and label
             // updates below run on every press, so repeated presses leave the UI unchanged.
-            if (_flag == 1)
+            if (_streamLoaded == 1)
             {
                 axWindowsMediaPlayer1.Ctlcontrols.stop();
-                _flag = 0;
+                _streamLoaded = 0;
             }
 
             pb_play.Image = global::RalveLin.Properties.Resources.Start_48px_2;
@@ -213,11 +213,11 @@ namespace RalveLin
             // The player was stopped, so the URL is assigned again to reconnect to the live stream
             // rather than resume at an old position. The status timer is started again so the
             // label follows the new connection.
-            if (_flag == 0)
+            if (_streamLoaded == 0)
             {
                 axWindowsMediaPlayer1.URL = URL_Stream;
                 playerStatusTimer.Start();
-                _flag = 1;
+                _streamLoaded = 1;
             }
 
             pb_stop.Image = global::RalveLin.Properties.Resources.Shutdown_48px_2;
@@ -414,11 +414,11 @@ namespace RalveLin
 
         private void playToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (_flag == 0)
+            if (_streamLoaded == 0)
             {
                 axWindowsMediaPlayer1.URL = URL_Stream;
                 playerStatusTimer.Start();
-                _flag = 1;
+                _streamLoaded = 1;
             }
 
             playToolStripMenuItem.Visible = false;
@@ -431,10 +431,10 @@ namespace RalveLin
 
         private void stopToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (_flag == 1)
+            if (_streamLoaded == 1)
             {
                 axWindowsMediaPlayer1.Ctlcontrols.stop();
-                _flag = 0;
+                _streamLoaded = 0;
             }
 
 
