@@ -103,7 +103,7 @@ namespace RalveLin
             panel_schedule.Visible = false;
             panel_about.Visible = false;
             Version version = Assembly.GetExecutingAssembly().GetName().Version;
-            btn_version.Text = String.Format("V {0}.{1}.{2}", version.Major, version.Minor, version.Build, version.Revision);
+            btn_version.Text = String.Format("V {0}.{1}.{2}", version.Major, version.Minor, version.Build);
         }
 
 
