@@ -29,8 +29,7 @@ namespace RalveLin
         public static void CheckForUpdates(Boolean showMessageAnyway)
         {
             // A WebProxy created with no address.
-            var proxy = new WebProxy();
-            CheckForUpdates(showMessageAnyway, proxy);
+            CheckForUpdates(showMessageAnyway, new WebProxy());
         }
 
         public static void CheckForUpdates(Boolean showMessageAnyway, WebProxy webProxy)
