@@ -43,7 +43,7 @@ namespace RalveLin
             this.restoreToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.lbl_connecting = new System.Windows.Forms.Label();
+            this.lbl_player_status = new System.Windows.Forms.Label();
             this.playerStatusTimer = new System.Windows.Forms.Timer(this.components);
             this.lbl_developed_by = new System.Windows.Forms.Label();
             this.webBrowserLiveChat = new System.Windows.Forms.WebBrowser();
@@ -164,18 +164,18 @@ namespace RalveLin
             this.exitToolStripMenuItem.Text = "Exit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
-            // lbl_connecting
+            // lbl_player_status
             // 
-            this.lbl_connecting.AutoSize = true;
-            this.lbl_connecting.BackColor = System.Drawing.Color.Black;
-            this.lbl_connecting.Font = new System.Drawing.Font("Calibri", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbl_connecting.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.lbl_connecting.Location = new System.Drawing.Point(10, 504);
-            this.lbl_connecting.Name = "lbl_connecting";
-            this.lbl_connecting.Size = new System.Drawing.Size(68, 13);
-            this.lbl_connecting.TabIndex = 14;
-            this.lbl_connecting.Text = "Connecting...";
-            this.lbl_connecting.Visible = false;
+            this.lbl_player_status.AutoSize = true;
+            this.lbl_player_status.BackColor = System.Drawing.Color.Black;
+            this.lbl_player_status.Font = new System.Drawing.Font("Calibri", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_player_status.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.lbl_player_status.Location = new System.Drawing.Point(10, 504);
+            this.lbl_player_status.Name = "lbl_player_status";
+            this.lbl_player_status.Size = new System.Drawing.Size(68, 13);
+            this.lbl_player_status.TabIndex = 14;
+            this.lbl_player_status.Text = "Connecting...";
+            this.lbl_player_status.Visible = false;
             // 
             // playerStatusTimer
             // 
@@ -681,7 +681,7 @@ namespace RalveLin
             this.Controls.Add(this.lbl_powered_by);
             this.Controls.Add(this.webBrowserLiveChat);
             this.Controls.Add(this.lbl_developed_by);
-            this.Controls.Add(this.lbl_connecting);
+            this.Controls.Add(this.lbl_player_status);
             this.Controls.Add(this.pb_panel_about);
             this.Controls.Add(this.pb_panel_schedule);
             this.Controls.Add(this.pb_panel_feeds);

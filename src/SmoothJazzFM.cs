@@ -44,7 +44,7 @@ namespace RalveLin
         private System.Windows.Forms.PictureBox pb_panel_feeds;
         private System.Windows.Forms.PictureBox pb_panel_schedule;
         private System.Windows.Forms.PictureBox pb_panel_about;
-        private System.Windows.Forms.Label lbl_connecting;
+        private System.Windows.Forms.Label lbl_player_status;
         private System.Windows.Forms.Timer playerStatusTimer;
         private System.Windows.Forms.Label lbl_developed_by;
         private System.Windows.Forms.WebBrowser webBrowserLiveChat;
@@ -93,7 +93,7 @@ namespace RalveLin
             // 1 and why the play icon starts out showing pause.
             axWindowsMediaPlayer1.URL = URL_Stream;
             webBrowserSchedule.Navigate(URL_Schedule);
-            lbl_connecting.Visible = true;
+            lbl_player_status.Visible = true;
             webBrowserSocialFeeds.Navigate(URL_Facebook);
             playerStatusTimer.Start();
             dateTimeTimer.Start();
@@ -205,7 +205,7 @@ namespace RalveLin
             pb_stop.Image = global::RalveLin.Properties.Resources.Shutdown_48px_1;
             playToolStripMenuItem.Visible = true;
             stopToolStripMenuItem.Visible = false;
-            lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_stopped;
+            lbl_player_status.Text = global::RalveLin.Properties.Resources.txt_stopped;
         }
 
         private void pb_play_Click(object sender, EventArgs e)
@@ -224,7 +224,7 @@ namespace RalveLin
             pb_play.Image = global::RalveLin.Properties.Resources.Pause_Squared_48px;
             playToolStripMenuItem.Visible = false;
             stopToolStripMenuItem.Visible = true;
-            lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_connecting;
+            lbl_player_status.Text = global::RalveLin.Properties.Resources.txt_connecting;
         }
 
         /// <summary>
@@ -314,15 +314,15 @@ namespace RalveLin
         {
             if (axWindowsMediaPlayer1.playState == WMPLib.WMPPlayState.wmppsBuffering)
             {
-                lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_buffering;
+                lbl_player_status.Text = global::RalveLin.Properties.Resources.txt_buffering;
             }
             else if (axWindowsMediaPlayer1.playState == WMPLib.WMPPlayState.wmppsPlaying)
             {
-                lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_playing;
+                lbl_player_status.Text = global::RalveLin.Properties.Resources.txt_playing;
             }
             else if (axWindowsMediaPlayer1.playState == WMPLib.WMPPlayState.wmppsStopped)
             {
-                lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_stopped;
+                lbl_player_status.Text = global::RalveLin.Properties.Resources.txt_stopped;
             }
 
         }
@@ -426,7 +426,7 @@ namespace RalveLin
 
             pb_stop.Image = global::RalveLin.Properties.Resources.Shutdown_48px_2;
             pb_play.Image = global::RalveLin.Properties.Resources.Pause_Squared_48px;
-            lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_connecting;
+            lbl_player_status.Text = global::RalveLin.Properties.Resources.txt_connecting;
         }
 
         private void stopToolStripMenuItem_Click(object sender, EventArgs e)
@@ -443,7 +443,7 @@ namespace RalveLin
 
             pb_play.Image = global::RalveLin.Properties.Resources.Start_48px_2;
             pb_stop.Image = global::RalveLin.Properties.Resources.Shutdown_48px_1;
-            lbl_connecting.Text = global::RalveLin.Properties.Resources.txt_stopped;
+            lbl_player_status.Text = global::RalveLin.Properties.Resources.txt_stopped;
         }
 
         /// <summary>

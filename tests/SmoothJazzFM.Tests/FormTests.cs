@@ -22,8 +22,8 @@ namespace RalveLin.Tests
                 Assert.False(app.Get<Panel>("panel_about").Visible);
                 Assert.Equal("V 1.0.0", app.Get<Button>("btn_version").Text);
                 Assert.Equal(FormDriver.StreamUrl, app.Player.URL);
-                Assert.True(app.Get<Label>("lbl_connecting").Visible);
-                Assert.Equal("Connecting...", app.Get<Label>("lbl_connecting").Text);
+                Assert.True(app.Get<Label>("lbl_player_status").Visible);
+                Assert.Equal("Connecting...", app.Get<Label>("lbl_player_status").Text);
                 Assert.Equal(30, app.Get<TrackBar>("trackBar1").Value);
                 Assert.Equal(30, app.Player.settings.volume);
 
@@ -75,7 +75,7 @@ namespace RalveLin.Tests
             app.AssertShows(playing ? Resources.Shutdown_48px_2 : Resources.Shutdown_48px_1, "pb_stop");
             Assert.Equal(!playing, app.Get<ToolStripMenuItem>("playToolStripMenuItem").Available);
             Assert.Equal(playing, app.Get<ToolStripMenuItem>("stopToolStripMenuItem").Available);
-            Assert.Equal(playing ? "Connecting..." : "Stopped", app.Get<Label>("lbl_connecting").Text);
+            Assert.Equal(playing ? "Connecting..." : "Stopped", app.Get<Label>("lbl_player_status").Text);
         }
 
         [Fact]
@@ -83,7 +83,7 @@ namespace RalveLin.Tests
         {
             using (var app = new FormDriver())
             {
-                var label = app.Get<Label>("lbl_connecting");
+                var label = app.Get<Label>("lbl_player_status");
                 app.Tick("playerStatusTimer");
                 Assert.Equal("Playing", label.Text);
 
